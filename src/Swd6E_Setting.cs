@@ -46,6 +46,9 @@ namespace Swd6E_Setting
             gBox_Game.Enabled = false;
             gBox_Video.Enabled = false;
             gBox_Sound.Enabled = false;
+            swd6Tools.GetAllControlName(gBox_Game, cfg_SettingINI.Game);
+            swd6Tools.GetAllControlName(gBox_Video, cfg_SettingINI.Video);
+            swd6Tools.GetAllControlName(gBox_Sound, cfg_SettingINI.Sound);
             // The remembered folder is kept in an .ini beside the working directory. Once it
             // exists, the SWD6_Data prompt is never shown again.
             if (File.Exists(Directory.GetCurrentDirectory() + "\\swd6ESetting_config.ini"))
@@ -543,6 +546,18 @@ namespace Swd6E_Setting
             swd6Tools.SetCfgInfo(section, cfg_Game.MazeClickMove.ToString(), cBox_MazeClickMove.Checked.ToString());
             swd6Tools.SetCfgInfo(section, cfg_Game.FightingVoice.ToString(), cBox_FightingVoice.Checked.ToString());
             swd6Tools.SetCfgInfo(section, cfg_Game.FightStop.ToString(), cBox_FightStop.Checked.ToString());
+            if (rBtn_FightingDifficulty0.Checked)
+            {
+                swd6Tools.SetCfgInfo(section, cfg_Game.FightingDifficulty.ToString(), "0");
+            }
+            if (rBtn_FightingDifficulty1.Checked)
+            {
+                swd6Tools.SetCfgInfo(section, cfg_Game.FightingDifficulty.ToString(), "1");
+            }
+            if (rBtn_FightingDifficulty2.Checked)
+            {
+                swd6Tools.SetCfgInfo(section, cfg_Game.FightingDifficulty.ToString(), "2");
+            }
 
             swd6Tools.SetCfgInfo(section, cfg_Game.MovieMode.ToString(), cBox_MovieMode.Checked.ToString());
             swd6Tools.SetCfgInfo(section, cfg_Game.TextFrameInStory.ToString(), cBox_TextFrameInStory.Checked.ToString()); 
