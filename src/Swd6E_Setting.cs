@@ -53,9 +53,8 @@ namespace Swd6E_Setting
             // exists, the SWD6_Data prompt is never shown again.
             if (File.Exists(Directory.GetCurrentDirectory() + "\\swd6ESetting_config.ini"))
             {
-                // A null default means a missing key yields whatever INIConfig.Read returns for
-                // it, and that result goes straight into the directory search.
-                curDirectory = iNIConfig.Read(Directory.GetCurrentDirectory() + "\\swd6ESetting_config.ini", "Config", "LastPath", null);
+                // A missing key keeps the working directory, as when no folder is remembered.
+                curDirectory = iNIConfig.Read(Directory.GetCurrentDirectory() + "\\swd6ESetting_config.ini", "Config", "LastPath", curDirectory);
             }
             else if (Directory.Exists(Directory.GetCurrentDirectory() + "\\SWD6_Data"))
             {
@@ -240,8 +239,9 @@ namespace Swd6E_Setting
         void GetCurrentDirectoryFile(string strfolderPath)
         {
             // The search walks every subfolder of the chosen path. A large folder makes this slow,
-            // and a folder it cannot read raises an exception.
-            string[] files = Directory.GetFiles(strfolderPath, "*.ini", SearchOption.AllDirectories);
+            // and a folder it cannot read raises an exception. A remembered folder that no longer
+            // exists holds no file, so the error below asks for the game folder again.
+            string[] files = Directory.Exists(strfolderPath) ? Directory.GetFiles(strfolderPath, "*.ini", SearchOption.AllDirectories) : new string[0];
             for (int i = 0; i < files.Length; i++)
             {
                 // This is a case-sensitive substring match on the full path, so a folder whose

@@ -89,6 +89,32 @@ namespace Swd6E_Setting.Tests
         }
 
         [Fact]
+        public void Load_WithAGoneFolderOrNoLastPath_StillStarts()
+        {
+            File.WriteAllLines("swd6ESetting_config.ini", new[] { "[Config]", "LastPath=" + Path.Combine(root, "gone") });
+            string caption = null;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != window);
+                if (box != null) { caption = box.Text; box.Close(); }
+            };
+            closer.Start();
+            Open();
+            Assert.Equal("未找到配置文件", caption);
+            Assert.False(Get<GroupBox>("gBox_Game").Enabled);
+            window.Dispose();
+
+            caption = null;
+            File.Copy(settingFile, "setting.ini");
+            File.WriteAllLines("swd6ESetting_config.ini", new[] { "[Config]" });
+            Open();
+            closer.Stop();
+            Assert.Null(caption);
+            Assert.Equal(Path.Combine(root, "work", "setting.ini"), Get<StatusStrip>("statusStrip1").Items[0].Text);
+        }
+
+        [Fact]
         public void SeveralSettingFiles_AreChosenFromTheList()
         {
             string other = Path.Combine(gameDir, "Other", "setting.ini");
