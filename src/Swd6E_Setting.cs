@@ -299,20 +299,18 @@ namespace Swd6E_Setting
 
         void ShowVideo()
         {
-            string strVal_A = null, strVal_B = null;
-            // strVal_A holds the height and strVal_B the width, so the text is built as B + "x" +
-            // A to match the list format.
-            bool isHeightOk = swd6Tools.GetCfgStringInfo(cfg_SettingINI.Video.ToString(), cfg_Video.ResolutionHeight.ToString(), out strVal_A);
-            bool isWidthOk = swd6Tools.GetCfgStringInfo(cfg_SettingINI.Video.ToString(), cfg_Video.ResolutionWidth.ToString(), out strVal_B);
+            string strHeight = null, strWidth = null;
+            bool isHeightOk = swd6Tools.GetCfgStringInfo(cfg_SettingINI.Video.ToString(), cfg_Video.ResolutionHeight.ToString(), out strHeight);
+            bool isWidthOk = swd6Tools.GetCfgStringInfo(cfg_SettingINI.Video.ToString(), cfg_Video.ResolutionWidth.ToString(), out strWidth);
 
             cBox_ResolutionWidth.Enabled = isHeightOk && isWidthOk;
             // The list is drop-down only, so Text can only select an existing item. A resolution
             // from the file that is not in the list is added first so it can be shown.
-            if (!cBox_ResolutionWidth.Items.Contains(strVal_B + "x" + strVal_A))
+            if (!cBox_ResolutionWidth.Items.Contains(strWidth + "x" + strHeight))
             {
-                cBox_ResolutionWidth.Items.Add(strVal_B + "x" + strVal_A);
+                cBox_ResolutionWidth.Items.Add(strWidth + "x" + strHeight);
             }
-            cBox_ResolutionWidth.Text = strVal_B + "x" + strVal_A;
+            cBox_ResolutionWidth.Text = strWidth + "x" + strHeight;
 
             // Each control is enabled only if its key was read successfully, and Checked takes the
             // out value either way.
