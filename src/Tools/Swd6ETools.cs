@@ -164,22 +164,22 @@ namespace Swd6E_Setting.Tools {
             }
         }
         /// <summary>
-        /// root is the section name inside [], key the entry name; an empty value counts as missing
+        /// section is the name inside [], key the entry name; an empty value counts as missing
         /// and returns false.
         /// </summary>
-        public bool GetCfgStringInfo(string root,string key,out string outVal) {
-            outVal = cfgINI.Read(filename,root,key);
+        public bool GetCfgStringInfo(string section,string key,out string outVal) {
+            outVal = cfgINI.Read(filename,section,key);
             if (!string.IsNullOrEmpty(outVal)) {
                 return true;
             } else {
                 return false;
             }
         }
-        public bool GetCfgIntInfo(string root, string key, out int outVal) {
+        public bool GetCfgIntInfo(string section, string key, out int outVal) {
             // -1 is left in outVal when the key is absent or empty; a present non-numeric value
             // makes int.Parse throw instead of returning false.
             outVal = -1;
-            string val = cfgINI.Read(filename, root, key);
+            string val = cfgINI.Read(filename, section, key);
             if (!string.IsNullOrEmpty(val)) {
                 outVal = int.Parse(val);
                 return true;
@@ -187,9 +187,9 @@ namespace Swd6E_Setting.Tools {
                 return false;
             }
         }
-        public bool GetCfgBooleanInfo(string root, string key, out bool outVal) {
+        public bool GetCfgBooleanInfo(string section, string key, out bool outVal) {
             outVal = false;
-            string val = cfgINI.Read(filename, root, key);
+            string val = cfgINI.Read(filename, section, key);
             if (!string.IsNullOrEmpty(val)) {
                 // Only a case-insensitive "false" gives false; "0", "no" or any other text reads
                 // as true.
@@ -199,14 +199,14 @@ namespace Swd6E_Setting.Tools {
                 return false;
             }
         }
-        public bool SetCfgInfo(string root,string key,string val) {
+        public bool SetCfgInfo(string section,string key,string val) {
             // The value read here only proves the key already exists; new keys are never created,
             // so writing to a missing or empty key returns false.
-            string path = cfgINI.Read(filename, root, key);
-            if (!string.IsNullOrEmpty(path)){
+            string oldVal = cfgINI.Read(filename, section, key);
+            if (!string.IsNullOrEmpty(oldVal)){
                 // Success is a return value of exactly 1 from Write; any other result counts as
                 // failure.
-                if (1 == cfgINI.Write(filename, root, key, val)) {
+                if (1 == cfgINI.Write(filename, section, key, val)) {
                     return true;
                 }
             }
